@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class WeaponBehavior : MonoBehaviour {
+
+	public bool haveWeapon;
+	public int ammo;
+}
