@@ -5,7 +5,7 @@ public class EnemyDeathSound : MonoBehaviour {
 	public AudioClip[] sounds;
 	public Material[] deadBodyMaterials;
 
-	private int setMaterial;
+	private int materialIndex;
 	// Use this for initialization
 	void Start () {
 		gameObject.GetComponent<AudioSource> ().PlayOneShot (sounds [Random.Range (0, sounds.Length)]);
@@ -17,11 +17,11 @@ public class EnemyDeathSound : MonoBehaviour {
 		{
 		    if (Value != "")
 		    {
-		        setMaterial = int.Parse(Value);
+		        materialIndex = int.Parse(Value);
 		    }
 		}
 		// A name without digits leaves index 0.
-		gameObject.GetComponent<Renderer> ().material = deadBodyMaterials[setMaterial]; // change respective enemy material
-		Debug.Log (transform.parent.name + "Index" + setMaterial);
+		gameObject.GetComponent<Renderer> ().material = deadBodyMaterials[materialIndex]; // change respective enemy material
+		Debug.Log (transform.parent.name + "Index" + materialIndex);
 	}
 }
